@@ -1,0 +1,42 @@
+using System;
+
+class ReportWriter
+{
+    static void Print()
+    {
+        int seed = 7;
+        ReportContext context = null;
+        try
+        {
+            context = new ReportContext();
+            context.j();
+            context.i();
+            Inventory[] inventories = context.qs;
+            for (int inventoryIndex = 0; inventoryIndex < inventories.Length; inventoryIndex++)
+            {
+                Inventory inventory = inventories[inventoryIndex];
+                Console.WriteLine();
+                Console.WriteLine(Module.Decode("A_729+A_1072", seed), inventory.get_Name(), inventory.get_Permissions());
+                Item[] items = inventory.get_Items();
+                for (int itemIndex = 0; itemIndex < items.Length; itemIndex++)
+                {
+                    Item item = items[itemIndex];
+                    string format = Module.Decode("A_729+A_1072", seed);
+                    var values = new object[4];
+                    values[0] = item.get_Title();
+                    values[1] = item.get_Weight();
+                    values[2] = item.get_Width();
+                    values[3] = item.get_Depth();
+                    Console.WriteLine(format, values);
+                }
+            }
+        }
+        finally
+        {
+            if (context != null)
+            {
+                context.h();
+            }
+        }
+    }
+}
