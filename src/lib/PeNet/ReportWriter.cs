@@ -2,6 +2,20 @@ using System;
 
 class ReportWriter
 {
+    static int Main()
+    {
+        try
+        {
+            Print();
+            return 0;
+        }
+        catch (SysInfoException e)
+        {
+            Console.Error.WriteLine(e.Message);
+            return 1;
+        }
+    }
+
     static void Print()
     {
         int seed = 7;
