@@ -7,9 +7,9 @@ internal class ReportContext
 {
     private const string FileName = "inventory.txt";
     private StreamReader reader;
-    internal Inventory[] qs;
+    internal Inventory[] Inventories;
 
-    internal void j()
+    internal void Open()
     {
         try
         {
@@ -21,7 +21,7 @@ internal class ReportContext
         }
     }
 
-    internal void i()
+    internal void Read()
     {
         var inventories = new List<Inventory>();
         List<Item> items = null;
@@ -50,10 +50,10 @@ internal class ReportContext
                 throw new SysInfoException(FileName + ", line " + number + ": expected name;permissions or title;weight;width;depth");
             }
         }
-        qs = inventories.ToArray();
+        Inventories = inventories.ToArray();
     }
 
-    internal void h()
+    internal void Close()
     {
         if (reader != null)
         {

@@ -23,9 +23,9 @@ class ReportWriter
         try
         {
             context = new ReportContext();
-            context.j();
-            context.i();
-            Inventory[] inventories = context.qs;
+            context.Open();
+            context.Read();
+            Inventory[] inventories = context.Inventories;
             for (int inventoryIndex = 0; inventoryIndex < inventories.Length; inventoryIndex++)
             {
                 Inventory inventory = inventories[inventoryIndex];
@@ -49,7 +49,7 @@ class ReportWriter
         {
             if (context != null)
             {
-                context.h();
+                context.Close();
             }
         }
     }
