@@ -6,16 +6,13 @@ internal class Module
         int key = 197880513 + seed;
         for (int index = 0; index < chars.Length; index++)
         {
-            int position = index;
-            char[] buffer = chars;
-            int target = position;
-            short value = (short)chars[position];
+            char value = chars[index];
             byte low = (byte)(value & 255 ^ key++);
             byte high = (byte)(value >> 8 ^ key++);
             byte swap = high;
             high = low;
             low = swap;
-            buffer[target] = (char)(high << 8 | low);
+            chars[index] = (char)(high << 8 | low);
         }
         return string.Intern(new string(chars));
     }
