@@ -2,18 +2,16 @@ using System.Collections.Generic;
 
 class Inventory
 {
-    private string name;
-    private string permissions;
     private List<Item> items;
 
     public Inventory(string name, string permissions, List<Item> items)
     {
-        this.name = name;
-        this.permissions = permissions;
+        Name = name;
+        Permissions = permissions;
         this.items = items;
     }
 
-    public string get_Name() { return name; }
-    public string get_Permissions() { return permissions; }
-    public Item[] get_Items() { return items.ToArray(); }
+    public string Name { get; private set; }
+    public string Permissions { get; private set; }
+    public Item[] Items { get { return items.ToArray(); } }
 }

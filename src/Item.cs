@@ -1,20 +1,15 @@
 public class Item
 {
-    private string title;
-    private float weight;
-    private float width;
-    private int depth;
-
     public Item(string title, float weight, float width, int depth)
     {
-        this.title = title;
-        this.weight = weight;
-        this.width = width;
-        this.depth = depth;
+        Title = title;
+        Weight = weight;
+        Width = width;
+        Depth = depth;
     }
 
-    public string get_Title() { return title; }
-    public float get_Weight() { return weight; }
-    public float get_Width() { return width; }
-    public int get_Depth() { return depth; }
+    public string Title { get; private set; }
+    public float Weight { get; private set; }
+    public float Width { get; private set; }
+    public int Depth { get; private set; }
 }

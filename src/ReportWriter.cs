@@ -30,17 +30,17 @@ class ReportWriter
             {
                 Inventory inventory = inventories[inventoryIndex];
                 Console.WriteLine();
-                Console.WriteLine(Module.Decode("\uB2C8\uFBCA\uB0CC\uEFCE\uF9D0\uA8D2\uE4D4\uAAD6\uF0D8", seed), inventory.get_Name(), inventory.get_Permissions());
-                Item[] items = inventory.get_Items();
+                Console.WriteLine(Module.Decode("\uB2C8\uFBCA\uB0CC\uEFCE\uF9D0\uA8D2\uE4D4\uAAD6\uF0D8", seed), inventory.Name, inventory.Permissions);
+                Item[] items = inventory.Items;
                 for (int itemIndex = 0; itemIndex < items.Length; itemIndex++)
                 {
                     Item item = items[itemIndex];
                     string format = Module.Decode("\uE9C8\uEBCA\uB6CC\uFFCE\uACD0\uE9D2\uF5D4\uACD6\uE8D8\uA6DA\uFDDC\uA4DE\uD3E0\u9EE2\uC5E4\u9CE6\uDAE8\u96EA", seed);
                     var values = new object[4];
-                    values[0] = item.get_Title();
-                    values[1] = item.get_Weight();
-                    values[2] = item.get_Width();
-                    values[3] = item.get_Depth();
+                    values[0] = item.Title;
+                    values[1] = item.Weight;
+                    values[2] = item.Width;
+                    values[3] = item.Depth;
                     Console.WriteLine(format, values);
                 }
             }
