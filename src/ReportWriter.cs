@@ -35,13 +35,7 @@ class ReportWriter
                 for (int itemIndex = 0; itemIndex < items.Length; itemIndex++)
                 {
                     Item item = items[itemIndex];
-                    string format = Module.Decode("\uE9C8\uEBCA\uB6CC\uFFCE\uACD0\uE9D2\uF5D4\uACD6\uE8D8\uA6DA\uFDDC\uA4DE\uD3E0\u9EE2\uC5E4\u9CE6\uDAE8\u96EA", seed);
-                    var values = new object[4];
-                    values[0] = item.Title;
-                    values[1] = item.Weight;
-                    values[2] = item.Width;
-                    values[3] = item.Depth;
-                    Console.WriteLine(format, values);
+                    Console.WriteLine(Module.Decode("\uE9C8\uEBCA\uB6CC\uFFCE\uACD0\uE9D2\uF5D4\uACD6\uE8D8\uA6DA\uFDDC\uA4DE\uD3E0\u9EE2\uC5E4\u9CE6\uDAE8\u96EA", seed), item.Title, item.Weight, item.Width, item.Depth);
                 }
             }
         }
